@@ -35,7 +35,7 @@ namespace telrifen.testpistol
         private void LoadAssets()
 		{
 			// Patches are applied before the bundles are handed to the loader.
-			Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "telrifen.testpistol");
+			new Harmony("telrifen.testpistol").PatchAll(Assembly.GetExecutingAssembly());
             // Bundle names are one comma-separated string; a name may contain spaces.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "telrifen.testpistol", "", "", "homemade_pistol,test mag", "");
 		}
