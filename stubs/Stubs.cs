@@ -22,7 +22,6 @@ namespace BepInEx
         protected Logging.ManualLogSource Logger { get; } = new();
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin : Attribute
     {
         public BepInPlugin(string guid, string name, string version) { }
